@@ -1,0 +1,14 @@
+using System.Windows;
+
+namespace xamDataGridSample
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            // Loads the button declared in MainWindow.xaml; it must run before any named element
+            // is used.
+            InitializeComponent();
+        }
+    }
+}
