@@ -6,7 +6,7 @@ namespace xamDataGridSample
     {
         public MainWindow()
         {
-            // Loads the button declared in MainWindow.xaml; it must run before any named element
+            // Loads the window declared in MainWindow.xaml; it must run before any named element
             // is used.
             InitializeComponent();
         }
